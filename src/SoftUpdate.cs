@@ -1,5 +1,7 @@
 namespace Update
 {
+    public delegate void UpdateState();
+
     public class SoftUpdate
     {
         #region 变量及属性
